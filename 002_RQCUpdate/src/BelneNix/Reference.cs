@@ -3,41 +3,6 @@ namespace BelneNix {
     #pragma warning disable 1591
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BelneNix.RCWS001Soap")]
-    public interface RCWS001Soap {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HelloWorld", ReplyAction="*")]
-        HelloWorldResponse HelloWorld(HelloWorldRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ValidarToken", ReplyAction="*")]
-        ValidarTokenResponse ValidarToken(ValidarTokenRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ImportarRemessa", ReplyAction="*")]
-        ImportarRemessaResponse ImportarRemessa(ImportarRemessaRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ImportarRemessaXML", ReplyAction="*")]
-        ImportarRemessaXMLResponse ImportarRemessaXML(ImportarRemessaXMLRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ConsultarRemessa", ReplyAction="*")]
-        ConsultarRemessaResponse ConsultarRemessa(ConsultarRemessaRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ImportarDocumento", ReplyAction="*")]
-        ImportarDocumentoResponse ImportarDocumento(ImportarDocumentoRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ImportarCedentes", ReplyAction="*")]
-        ImportarCedentesResponse ImportarCedentes(ImportarCedentesRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ObtemTicketLogin", ReplyAction="*")]
-        ObtemTicketLoginResponse ObtemTicketLogin(ObtemTicketLoginRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ObtemVersaoArquivos", ReplyAction="*")]
-        ObtemVersaoArquivosResponse ObtemVersaoArquivos(ObtemVersaoArquivosRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DownloadArquivo", ReplyAction="*")]
-        DownloadArquivoResponse DownloadArquivo(DownloadArquivoRequest request);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class RCWS001SoapClient : System.ServiceModel.ClientBase<BelneNix.RCWS001Soap>, BelneNix.RCWS001Soap {
         
