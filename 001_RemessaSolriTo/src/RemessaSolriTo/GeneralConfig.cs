@@ -9,7 +9,7 @@ namespace RemessaSolriTo
     public class GeneralConfig
     {
         private const string _configFileName = "config.xml";
-        public static string AplicationDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("\\", "//").Remove(0, 7);
+        public static string AplicationDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("\\", "//");
 
         private static string _belneNixAddress;
         private static string _manualFile;
@@ -19,6 +19,11 @@ namespace RemessaSolriTo
         public static string BelneNixAddress
         {
             get { return _belneNixAddress; }
+        }
+
+        public static string RemessaSolriToExe
+        {
+            get { return AplicationDirectory + "//RemessaSolriTo.exe"; }
         }
 
         public static string ManualFile

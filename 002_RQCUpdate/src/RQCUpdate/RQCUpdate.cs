@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.ServiceModel;
+using RemessaSolriTo;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Threading;

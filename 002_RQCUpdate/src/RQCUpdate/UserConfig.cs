@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.IO;
 using System.Reflection;
+using RemessaSolriTo;
 
 namespace RQCUpdate
 {
@@ -10,9 +11,8 @@ namespace RQCUpdate
     {
         const string _configFileName = "userConfig.xml";
         static UserConfig _current;
-        static string _configDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)
-                                                                                    .Replace("\\", "//")
-                                                                                    .Remove(0, 7);
+        static string _configDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)
+                                                                                    .Replace("\\", "//");
         ProxyConfig _proxy;
 
         public static string CurrentDirectory

@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using RemessaSolriTo;
 using RQCUpdate;
 using BelneNix;
 using System.IO;
