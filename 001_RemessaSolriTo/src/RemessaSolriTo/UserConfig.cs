@@ -157,17 +157,17 @@ namespace RemessaSolriTo
         /// </summary>
         public string GetTypeNameByPrefix(string fileName)
         {
+            // The extension is cut only when the dot is not the first character, so
+            // "NF123.pdf" is compared as "NF123" while ".pdf" stays as it is.
+            if (fileName.LastIndexOf('.') > 0)
+            {
+                fileName = fileName.Remove(fileName.LastIndexOf('.'));
+            }
+
             foreach (DocumentType type in this.DocumentTypes)
             {
                 if (type.Uses)
                 {
-                    // The extension is cut only when the dot is not the first character, so
-                    // "NF123.pdf" is compared as "NF123" while ".pdf" stays as it is.
-                    if (fileName.LastIndexOf('.') > 0)
-                    {
-                        fileName = fileName.Remove(fileName.LastIndexOf('.'));
-                    }
-
                     if (!String.IsNullOrEmpty(type.Prefix) && fileName.ToUpper().StartsWith(type.Prefix.ToUpper()))
                     {
                         return type.Name;
