@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using RemessaSolriTo.WebService;
@@ -80,6 +81,34 @@ namespace RemessaSolriTo.Tests
                 Assert.False(tabs.TabPages[0].Enabled);
                 Assert.Equal(1, tabs.SelectedIndex);
             }
+        }
+
+        [Fact]
+        public void Window_started_as_the_program_starts_answers_each_service_check_at_once()
+        {
+            Configure(Service.Token);
+            Thread program = new Thread(() => typeof(RemessaSolriTo).Assembly.EntryPoint.Invoke(null, null));
+            program.SetApartmentState(ApartmentState.STA);
+            program.IsBackground = true;
+            program.Start();
+            RemessaSolriTo form = null;
+            while (form == null || !form.IsHandleCreated)
+            {
+                Thread.Sleep(100);
+                form = Application.OpenForms.OfType<RemessaSolriTo>().FirstOrDefault();
+            }
+
+            // The connection test and the save check the token on the window's thread, as ConnectToService does.
+            MethodInfo connect = typeof(RemessaSolriTo).GetMethod("ConnectToService", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < 10; i++)
+            {
+                Thread.Sleep(300);
+                IAsyncResult check = form.BeginInvoke((Action)(() => connect.Invoke(form, new object[] { false })));
+                Assert.True(check.AsyncWaitHandle.WaitOne(5000), "check " + (i + 1) + " took over 5 s");
+                Assert.Equal("Online", Field<Label>(form, "lblStatus").Text);
+            }
+            form.Invoke((Action)form.Close);
+            program.Join();
         }
 
         [Fact]
