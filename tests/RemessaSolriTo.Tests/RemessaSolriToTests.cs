@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -83,11 +84,12 @@ namespace RemessaSolriTo.Tests
             }
         }
 
-        [Fact]
-        public void Window_started_as_the_program_starts_answers_each_service_check_at_once()
+        /// <summary>
+        /// Starts RemessaSolriTo through its own entry point on an STA thread and waits for its window.
+        /// </summary>
+        private static RemessaSolriTo StartProgram(out Thread program)
         {
-            Configure(Service.Token);
-            Thread program = new Thread(() => typeof(RemessaSolriTo).Assembly.EntryPoint.Invoke(null, null));
+            program = new Thread(() => typeof(RemessaSolriTo).Assembly.EntryPoint.Invoke(null, null));
             program.SetApartmentState(ApartmentState.STA);
             program.IsBackground = true;
             program.Start();
@@ -97,6 +99,30 @@ namespace RemessaSolriTo.Tests
                 Thread.Sleep(100);
                 form = Application.OpenForms.OfType<RemessaSolriTo>().FirstOrDefault();
             }
+            return form;
+        }
+
+        /// <summary>
+        /// Waits for the message box that the window shows and closes it, as the user's OK does.
+        /// </summary>
+        private static void CloseMessageBox()
+        {
+            Form box = null;
+            for (int i = 0; box == null && i < 600; i++)
+            {
+                Thread.Sleep(100);
+                box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is RemessaSolriTo) && f.IsHandleCreated);
+            }
+            Assert.NotNull(box);
+            box.Invoke((Action)box.Close);
+        }
+
+        [Fact]
+        public void Window_started_as_the_program_starts_answers_each_service_check_at_once()
+        {
+            Configure(Service.Token);
+            Thread program;
+            RemessaSolriTo form = StartProgram(out program);
 
             // The connection test and the save check the token on the window's thread, as ConnectToService does.
             MethodInfo connect = typeof(RemessaSolriTo).GetMethod("ConnectToService", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -109,6 +135,80 @@ namespace RemessaSolriTo.Tests
             }
             form.Invoke((Action)form.Close);
             program.Join();
+        }
+
+        [Fact]
+        public void Window_that_starts_offline_unlocks_sending_once_a_retry_connects()
+        {
+            Configure(Service.Token);
+            FieldInfo client = typeof(SolriTo).GetField("_qcSoap", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo address = typeof(GeneralConfig).GetField("_belneNixAddress", BindingFlags.NonPublic | BindingFlags.Static);
+            client.SetValue(null, null);
+            address.SetValue(null, "http://127.0.0.1:9/RCWS001.asmx");
+            Assert.Throws<Exception>(() => SolriTo.HelloWorld());
+            Thread program;
+            RemessaSolriTo form = StartProgram(out program);
+            try
+            {
+                Assert.Equal("Offline", Field<Label>(form, "lblStatus").Text);
+                Assert.False(Field<Button>(form, "btnSendRemmitance").Visible);
+
+                // The service answers again: the window has reread config.xml's address.
+                client.SetValue(null, null);
+                IAsyncResult click = form.BeginInvoke((Action)(() => Field<Button>(form, "btnTryConnect").PerformClick()));
+                CloseMessageBox();
+                form.EndInvoke(click);
+                bool[] sending = (bool[])form.Invoke((Func<bool[]>)(() => new[] { Field<Button>(form, "btnSendRemmitance").Visible,
+                    Field<Button>(form, "btnImportFiles").Visible, Field<RadioButton>(form, "rbtImport").Enabled }));
+                Assert.Equal("Online", Field<Label>(form, "lblStatus").Text);
+                Assert.Equal(new[] { true, true, true }, sending);
+            }
+            finally
+            {
+                client.SetValue(null, null);
+                GeneralConfig.LoadConfigFile();
+                form.Invoke((Action)form.Close);
+                program.Join();
+            }
+        }
+
+        [Fact]
+        public void Window_sends_a_new_remittance_with_its_documents_and_marks_each_row_on_its_own_thread()
+        {
+            Configure(Service.Token);
+            string remittance = NewFile("remessa3.rem", Cnab(2));
+            string document = NewFile("NF003.pdf", "%PDF-1.4 nota");
+            Thread program;
+            RemessaSolriTo form = StartProgram(out program);
+            DataGridView grid = Field<DataGridView>(form, "grdDocuments");
+            int statusesOffThread = 0;
+            try
+            {
+                form.BeginInvoke((Action)(() =>
+                {
+                    grid.CellValueChanged += (sender, e) =>
+                    {
+                        if (e.ColumnIndex == grid.Columns["docStatus"].Index && Thread.CurrentThread != program)
+                            statusesOffThread++;
+                    };
+                    Field<TextBox>(form, "txbRemittanceFile").Text = remittance;
+                    grid.Rows.Add(document, "NF003.pdf", "Nota Fiscal", "Na fila");
+                    Field<Button>(form, "btnSendRemmitance").PerformClick();
+                }));
+                CloseMessageBox();
+                Field<Thread>(form, "_sendFilesThread").Join();
+                object[] row = (object[])form.Invoke((Func<object[]>)(() => new object[] { grid.Rows[0].Cells["docStatus"].Value,
+                    grid.Rows[0].DefaultCellStyle.BackColor, Field<Label>(form, "lblTotalSended").Text }));
+                Assert.Equal(new object[] { "Enviado com sucesso", Color.LightGreen, "Enviado com sucesso: 1" }, row);
+                Assert.False(File.Exists(document));
+                // The rows belong to the window, so the sending thread marks them through it.
+                Assert.Equal(0, statusesOffThread);
+            }
+            finally
+            {
+                form.Invoke((Action)form.Close);
+                program.Join();
+            }
         }
 
         [Fact]

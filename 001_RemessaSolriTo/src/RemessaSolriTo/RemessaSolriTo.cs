@@ -408,7 +408,7 @@ namespace RemessaSolriTo
                     //Preferi percorrer de novo o Grid afim de economizar Coded no modo "CurrentDirty".
                     foreach (DataGridViewRow r in grdDocuments.Rows)
                     {
-                        if (r.Index != rowIndex)
+                        if (r != row)
                         {
                             DataGridViewComboBoxCell combo = (DataGridViewComboBoxCell)r.Cells["docType"];
                             if (Convert.ToString(combo.Value) == grdCell.Value.ToString())
@@ -426,6 +426,12 @@ namespace RemessaSolriTo
         private void btnTryConnect_Click(object sender, EventArgs e)
         {
             ConnectToService(true);
+            // Offline, LoadConfig locked the send controls with btnNewOperation disabled. Coming
+            // online unlocks them; after a send, the locked screen waits for a new operation.
+            if (statusOnline && !btnNewOperation.Enabled)
+            {
+                LockControls(false);
+            }
         }
 
         /// <summary>
@@ -669,9 +675,12 @@ namespace RemessaSolriTo
                 // Failures are recorded on the row and counted instead of ending the send.
                 try
                 {
-                    //Define a cor da linha e a mensagem de status do envio.
-                    row.DefaultCellStyle.BackColor = Color.LightBlue;
-                    row.Cells["docStatus"].Value = "Enviando...";
+                    //Define a cor da linha e a mensagem de status do envio, na thread da tela.
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        row.DefaultCellStyle.BackColor = Color.LightBlue;
+                        row.Cells["docStatus"].Value = "Enviando...";
+                    }));
 
                     // The document type code is found by the name chosen in the row's combo.
                     int typeCode = UserConfig.Current.DocumentTypes.FindFirstByPropValue("Name", row.Cells["docType"].Value.ToString()).Code;
@@ -680,8 +689,11 @@ namespace RemessaSolriTo
                     WebService.SolriTo.SendDocument(remittanceCode, typeCode, row.Cells["docDiretorio"].Value.ToString(), operationDate);
 
                     //Infromas o sucesso na cor da linha e no status.
-                    row.DefaultCellStyle.BackColor = Color.LightGreen;
-                    row.Cells["docStatus"].Value = "Enviado com sucesso";
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        row.DefaultCellStyle.BackColor = Color.LightGreen;
+                        row.Cells["docStatus"].Value = "Enviado com sucesso";
+                    }));
 
                     // Every row ends in exactly one of AddSended or AddFailed, so Waiting reaches
                     // 0 when the loop finishes.
@@ -689,15 +701,18 @@ namespace RemessaSolriTo
                 }
                 catch (Exception e)
                 {
-                    //Informa de erro no envio na cor da linha
-                    row.DefaultCellStyle.BackColor = Color.LightCoral;
-                    row.Cells["docStatus"].Value = "Falha ao enviar";
-                    //Exibe a exeção na coluna oculta.
-                    row.Cells["docStatusMessage"].Value = e.Message;
-                    //Vai obriga-lo a aparecer a imagem, pois por default está com "Tipo: String"
-                    DataGridViewImageCell cell = (DataGridViewImageCell)row.Cells["docStatusIco"];
-                    cell.ValueType = typeof(Image);
-                    cell.Value = Properties.Resources.document;
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        //Informa de erro no envio na cor da linha
+                        row.DefaultCellStyle.BackColor = Color.LightCoral;
+                        row.Cells["docStatus"].Value = "Falha ao enviar";
+                        //Exibe a exeção na coluna oculta.
+                        row.Cells["docStatusMessage"].Value = e.Message;
+                        //Vai obriga-lo a aparecer a imagem, pois por default está com "Tipo: String"
+                        DataGridViewImageCell cell = (DataGridViewImageCell)row.Cells["docStatusIco"];
+                        cell.ValueType = typeof(Image);
+                        cell.Value = Properties.Resources.document;
+                    }));
 
                     Invoke(new MethodInvoker(AddFailed));
                 }
