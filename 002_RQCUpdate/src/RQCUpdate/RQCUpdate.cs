@@ -133,6 +133,10 @@ namespace RQCUpdate
                 {
                     result = true;
                 }
+                // A file that the user may not write to is not thereby open in another program.
+                catch (UnauthorizedAccessException)
+                {
+                }
             }
 
             return result;

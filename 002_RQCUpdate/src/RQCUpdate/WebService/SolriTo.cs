@@ -139,10 +139,11 @@ namespace RQCUpdate.WebService
 
             try
             {
-                FileStream fsSave = new FileStream(FilePath, System.IO.FileMode.Create);
-
-                fsSave.Write(DataFile, 0, DataFile.Length);
-                fsSave.Close();
+                using (FileStream fsSave = new FileStream(FilePath, System.IO.FileMode.Create))
+                {
+                    fsSave.Write(DataFile, 0, DataFile.Length);
+                    fsSave.Close();
+                }
             }
             catch
             { 
