@@ -36,9 +36,7 @@ namespace RQCUpdate.WebService
                     binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
                     binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
 
-                    BelneNix.RCWS001SoapClient servico = new BelneNix.RCWS001SoapClient(binding, endPoint);
-                   
-                    _qcSoap = servico;
+                    _qcSoap = new BelneNix.RCWS001SoapClient(binding, endPoint);
                 }
 
                 return _qcSoap;
@@ -132,7 +130,7 @@ namespace RQCUpdate.WebService
 
             if (index > 0)
             {
-                string diretorio = fileName.Substring(0, fileName.LastIndexOf("\\"));
+                string diretorio = fileName.Substring(0, index);
 
                 Directory.CreateDirectory(GeneralConfig.AplicationDirectory + "\\" + diretorio);
             }          
@@ -142,7 +140,6 @@ namespace RQCUpdate.WebService
                 using (FileStream fsSave = new FileStream(FilePath, System.IO.FileMode.Create))
                 {
                     fsSave.Write(DataFile, 0, DataFile.Length);
-                    fsSave.Close();
                 }
             }
             catch

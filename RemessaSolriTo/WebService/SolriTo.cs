@@ -41,14 +41,13 @@ namespace RemessaSolriTo.WebService
                     
                     // All size quotas are raised to int.MaxValue so large remittance and document
                     // payloads are not rejected by the default limits.
-                    binding.MaxReceivedMessageSize = 2147483647;
-                    binding.MaxBufferSize = 2147483647;
-                    binding.MaxBufferPoolSize = 2147483647;
-                    binding.ReaderQuotas.MaxArrayLength = 2147483647;
-                    binding.ReaderQuotas.MaxStringContentLength = 2147483647;
+                    binding.MaxReceivedMessageSize = int.MaxValue;
+                    binding.MaxBufferSize = int.MaxValue;
+                    binding.MaxBufferPoolSize = int.MaxValue;
+                    binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
                     
-                    RCWS001SoapClient qcSoap = new RCWS001SoapClient(binding, endpointAddress);
-                    _qcSoap = qcSoap;
+                    _qcSoap = new RCWS001SoapClient(binding, endpointAddress);
                 }
                 return _qcSoap; 
             }
