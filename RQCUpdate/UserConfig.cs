@@ -75,7 +75,7 @@ namespace RQCUpdate
 
                         XmlNode proxyNode = node.SelectSingleNode("PROXY");
 
-                        bool pHasProxy = (proxyNode.Attributes["UTZ"].Value == "S" ? true : false);
+                        bool pHasProxy = proxyNode.Attributes["UTZ"].Value == "S";
                         string pAddress = proxyNode.Attributes["END"].Value;
                         string pPort = proxyNode.Attributes["PTA"].Value;
                         string pUser = proxyNode.Attributes["USR"].Value;

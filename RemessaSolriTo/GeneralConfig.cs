@@ -66,8 +66,8 @@ namespace RemessaSolriTo
 
                     try
                     {
-                        XmlNode remeesaNode = configNode.SelectSingleNode("REMESSA");
-                        _remittanceExt = GetAttrValue(remeesaNode, "EXT");
+                        XmlNode remessaNode = configNode.SelectSingleNode("REMESSA");
+                        _remittanceExt = GetAttrValue(remessaNode, "EXT");
                     }
                     catch
                     {
@@ -116,8 +116,7 @@ namespace RemessaSolriTo
         {
             try
             {
-                string value = node.Attributes[attrName].Value;
-                return value;
+                return node.Attributes[attrName].Value;
             }
             catch
             {

@@ -309,8 +309,7 @@ namespace RemessaSolriTo
 
             if (open.ShowDialog() == DialogResult.OK)
             {
-                string filepath = open.FileName.ToString();
-                txbRemittanceFile.Text = filepath;
+                txbRemittanceFile.Text = open.FileName;
             }
         }
 
@@ -327,7 +326,7 @@ namespace RemessaSolriTo
             if (open.ShowDialog() == DialogResult.OK)
             {
                 //Remove o nome do arquivo para ficar apenas o diretório.
-                string filepath = open.FileName.ToString().Replace(open.SafeFileNames[0], "");
+                string filepath = open.FileName.Replace(open.SafeFileNames[0], "");
                 //Lista apenas com os nomes dos arquivos
                 foreach (string fileName in open.SafeFileNames)
                 {

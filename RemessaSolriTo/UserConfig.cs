@@ -315,8 +315,7 @@ namespace RemessaSolriTo
         {
             try
             {
-                string value = node.Attributes[attrName].Value;
-                return value;
+                return node.Attributes[attrName].Value;
             }
             catch
             {
